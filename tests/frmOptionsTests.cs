@@ -32,10 +32,15 @@ namespace SeltaBex.Tests
             Settings.Default.Save();
         }
 
+        static string[] Current()
+        {
+            return Array.ConvertAll(settingNames, name => (string)Settings.Default[name]);
+        }
+
         static string[] Saved()
         {
             Settings.Default.Reload();
-            return Array.ConvertAll(settingNames, name => (string)Settings.Default[name]);
+            return Current();
         }
 
         // Opens the dialog as the program does: created, then shown, which raises Load
@@ -68,11 +73,11 @@ namespace SeltaBex.Tests
         [Fact]
         public void EveryChosenItemIsStoredAndShownAgain()
         {
+            Store(groups[0][0], groups[1][0], groups[2][0], groups[3][0]);
             for (int box = 0; box < 4; box++)
             {
                 for (int item = 0; item < groups[box].Length; item++)
                 {
-                    Store(groups[0][0], groups[1][0], groups[2][0], groups[3][0]);
                     frmOptions form = Open();
                     Find<ComboBox>(form, boxNames[box]).SelectedIndex = item;
                     Assert.Equal(groups[box][item], Settings.Default[settingNames[box]]);
@@ -146,7 +151,7 @@ namespace SeltaBex.Tests
             Store("unknown", "unknown", "unknown", "unknown");
             frmOptions form = Open();
             Assert.Equal(new[] { -1, -1, -1, -1 }, Selected(form));
-            Assert.Equal(new[] { "unknown", "unknown", "unknown", "unknown" }, Array.ConvertAll(settingNames, name => (string)Settings.Default[name]));
+            Assert.Equal(new[] { "unknown", "unknown", "unknown", "unknown" }, Current());
             form.Dispose();
         }
     }
