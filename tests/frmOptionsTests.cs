@@ -22,6 +22,12 @@ namespace SeltaBex.Tests
                     Resources.srchOptSix, Resources.srchOptSeven, Resources.srchOptEight, Resources.srchOptNine },
         };
 
+        // The Nth resource string of each of the four groups
+        static string[] Column(int n)
+        {
+            return Array.ConvertAll(groups, group => group[n]);
+        }
+
         // Saves the four settings a test starts from
         static void Store(params string[] values)
         {
@@ -73,7 +79,7 @@ namespace SeltaBex.Tests
         [Fact]
         public void EveryChosenItemIsStoredAndShownAgain()
         {
-            Store(groups[0][0], groups[1][0], groups[2][0], groups[3][0]);
+            Store(Column(0));
             for (int box = 0; box < 4; box++)
             {
                 for (int item = 0; item < groups[box].Length; item++)
@@ -93,7 +99,7 @@ namespace SeltaBex.Tests
         [Fact]
         public void OkSavesTheChoicesAndCloses()
         {
-            Store(groups[0][0], groups[1][0], groups[2][0], groups[3][0]);
+            Store(Column(0));
             frmOptions form = Open();
             foreach (string name in boxNames)
             {
@@ -103,13 +109,13 @@ namespace SeltaBex.Tests
             Assert.Same(ok, form.AcceptButton);
             ok.PerformClick();
             Assert.True(form.IsDisposed);
-            Assert.Equal(new[] { groups[0][1], groups[1][1], groups[2][1], groups[3][1] }, Saved());
+            Assert.Equal(Column(1), Saved());
         }
 
         [Fact]
         public void CancelClosesWithoutSaving()
         {
-            Store(groups[0][2], groups[1][2], groups[2][2], groups[3][2]);
+            Store(Column(2));
             frmOptions form = Open();
             foreach (string name in boxNames)
             {
@@ -117,13 +123,13 @@ namespace SeltaBex.Tests
             }
             Find<Button>(form, "btnCancel").PerformClick();
             Assert.True(form.IsDisposed);
-            Assert.Equal(new[] { groups[0][2], groups[1][2], groups[2][2], groups[3][2] }, Saved());
+            Assert.Equal(Column(2), Saved());
         }
 
         [Fact]
         public void HoveringShowsEachTooltip()
         {
-            Store(groups[0][0], groups[1][0], groups[2][0], groups[3][0]);
+            Store(Column(0));
             frmOptions form = Open();
             string[,] tips =
             {
