@@ -178,7 +178,9 @@ namespace SeltaBex
         // Dispose the form when Cancel is clicked
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Closes the form without calling Settings.Save.
+            // Closes the form without calling Settings.Save; Reload drops the values that the
+            // SelectedIndexChanged handlers wrote, so no later save keeps them.
+            Properties.Settings.Default.Reload();
             this.Dispose();
         }
 

@@ -123,6 +123,7 @@ namespace SeltaBex.Tests
             }
             Find<Button>(form, "btnCancel").PerformClick();
             Assert.True(form.IsDisposed);
+            Assert.Equal(Column(2), Current());
             Assert.Equal(Column(2), Saved());
         }
 
