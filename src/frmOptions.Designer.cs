@@ -182,7 +182,7 @@ namespace SeltaBex
             this.srchOptSettings.Name = "srchOptSettings";
             this.srchOptSettings.Size = new System.Drawing.Size(240, 21);
             this.srchOptSettings.TabIndex = 0;
-            this.srchOptSettings.SelectedIndexChanged += new System.EventHandler(this.comboBox1_SelectedIndexChanged);
+            this.srchOptSettings.SelectedIndexChanged += new System.EventHandler(this.srchOptSettings_SelectedIndexChanged);
             // 
             // frmOptions
             // 

@@ -321,7 +321,7 @@ namespace SeltaBex
         }
 
         // Check for the selected service for the search engine service
-        private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        private void srchOptSettings_SelectedIndexChanged(object sender, EventArgs e)
         {
             // At most one of these independent ifs can match. Index N must stay in step with item
             // N of srchOptSettings.Items and with the matching branch in getSearchString. For
